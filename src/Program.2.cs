@@ -1,0 +1,16 @@
+using System;
+
+namespace HelloWorld
+{
+    class Program
+    { 
+        static void Main(string[] args)
+        {
+          
+            Console.WriteLine("Hello World");
+            AddTwoNumbers.AddTwoNum();
+            // Second wait, after the Enter read inside AddTwoNum, keeps the window open.
+            Console.ReadKey();       
+        }
+    }
+}
