@@ -25,6 +25,7 @@ namespace HelloWorld
 
             // Waits for Enter so the output stays visible; Main then also waits for a key, so
             // closing needs two presses.
+            // Blocks until Enter is pressed before control goes back to Main.
             Console.ReadLine();
         }
     }

@@ -10,6 +10,7 @@ namespace HelloWorld
             Console.WriteLine("Hello World");
             // Returns only after the user presses Enter inside AddTwoNum.
             AddTwoNumbers.AddTwoNum();
+            // Second wait, after the Enter read inside AddTwoNum, keeps the window open.
             Console.ReadKey();       
         }
     }
